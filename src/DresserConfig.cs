@@ -66,5 +66,29 @@ namespace Dresser
         set;
         }
 
+    public bool PromptForPINStartup
+        {
+        get;
+        set;
+        }
+
+    public string PINStartup
+        {
+        get;
+        set;
+        }
+
+    public bool PromptForPINEditSettings
+        {
+        get;
+        set;
+        }
+
+    public string PINEditSettings
+        {
+        get;
+        set;
+        }
+
 }
 }

@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Dresser.Tests
+{
+    /// <summary>
+    /// Each test works in a temporary folder that becomes the working directory, as the program
+    /// expects, and closes every form it opened when it ends.
+    /// </summary>
+    public abstract class Harness : IDisposable
+    {
+        protected readonly string Folder = Path.Combine(Path.GetTempPath(), "dresser-" + Guid.NewGuid().ToString("N"));
+        readonly string previousDirectory = Environment.CurrentDirectory;
+
+        protected Harness()
+        {
+            Directory.CreateDirectory(Folder);
+            Environment.CurrentDirectory = Folder;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+            Environment.CurrentDirectory = previousDirectory;
+            Directory.Delete(Folder, true);
+        }
+
+        protected void WriteSettings(string elements)
+        {
+            File.WriteAllText("Settings.xml", "<DresserConfig>" + elements + "</DresserConfig>");
+        }
+
+        /// <summary>Each category as "Name" or "Name,light,medium,heavy,x,y".</summary>
+        protected void WriteCategories(params string[] categories)
+        {
+            string[] tags = { "Name", "LightSessionFactor", "MediumSessionFactor", "HeavySessionFactor", "xLocation", "yLocation" };
+            File.WriteAllText("Categories.xml", "<ArrayOfBondageCategory>" + string.Concat(categories.Select(c =>
+                "<BondageCategory>" + string.Concat(c.Split(',').Select((v, i) => "<" + tags[i] + ">" + v + "</" + tags[i] + ">")) + "</BondageCategory>")) +
+                "</ArrayOfBondageCategory>");
+        }
+
+        /// <summary>Each item as "Category,Name,weight".</summary>
+        protected void WriteToyBox(params string[] toys)
+        {
+            File.WriteAllText("ToyBox.xml", "<ArrayOfBondageToy>" + string.Concat(toys.Select(t => t.Split(',')).Select(t =>
+                "<BondageToy><Name>" + t[1] + "</Name><Category>" + t[0] + "</Category><Probability>" + t[2] + "</Probability></BondageToy>")) +
+                "</ArrayOfBondageToy>");
+        }
+
+        protected static Dresser OpenDresser()
+        {
+            Dresser dresser = new Dresser();
+            dresser.Show();
+            Application.DoEvents();
+            return dresser;
+        }
+
+        protected static EditItemList OpenSettings(Dresser dresser)
+        {
+            Click(dresser, "buttonEditItemList");
+            Application.DoEvents();
+            return (EditItemList)Application.OpenForms["EditItemList"];
+        }
+
+        protected static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        protected static void Click(Control root, string name)
+        {
+            Raise(Find<Control>(root, name), "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Raises an event as the user's action would, through the control's On… method.</summary>
+        protected static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+        }
+
+        /// <summary>Has the next modal window that opens answered by <paramref name="answer"/>.</summary>
+        protected static void WhenDialogOpens(Action<Form> answer)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+        }
+    }
+}
