@@ -151,10 +151,10 @@ private void LoadConfigFiles()
         {
             // Extensions are tried in the order of PictureFileExtensions; the first existing file
             // wins.
-            if(File.Exists(Environment.CurrentDirectory + "\\Graphics\\" + toy.Name + extension))
+            if(File.Exists(Path.Combine(Environment.CurrentDirectory, "Graphics", toy.Name + extension)))
             {
                 // Stored relative to the current directory, which ShowImage prepends again.
-                toy.ImageFile = "\\Graphics\\" + toy.Name + extension;
+                toy.ImageFile = Path.Combine("Graphics", toy.Name + extension);
                 break;
             } else 
             {
@@ -454,7 +454,7 @@ private void ShowImage(BondageToy toy)
     if (toy.ImageFile != null)
     {
         groupBoxImage.Text = toy.Name;
-        pictureBoxItem.Image = Image.FromFile(Environment.CurrentDirectory + toy.ImageFile);
+        pictureBoxItem.Image = Image.FromFile(Path.Combine(Environment.CurrentDirectory, toy.ImageFile));
     }
 }
 

@@ -257,9 +257,9 @@ namespace Dresser
             // extension is in the list.
             foreach (string s in dresser.PictureFileExtensions)  // check to see if a file is in the graphics directory
             {                                                    // with a valid extension
-                if (File.Exists((Environment.CurrentDirectory + "\\Graphics\\" + toy.Name + s)))
+                if (File.Exists(Path.Combine(Environment.CurrentDirectory, "Graphics", toy.Name + s)))
                 {
-                    toy.ImageFile = Environment.CurrentDirectory + "\\Graphics\\" + toy.Name + s;
+                    toy.ImageFile = Path.Combine("Graphics", toy.Name + s);
                     break;
                 }
             }
@@ -284,9 +284,7 @@ namespace Dresser
             else
             {
                 BondageToy toy = dresser.GetToy(senderBox.Name.Split('_')[1]);
-                // The current directory is put in front of ImageFile here, although ImageFile set
-                // above is already a full path.
-                pictureBoxItem.Image = Image.FromFile(Environment.CurrentDirectory + toy.ImageFile);
+                pictureBoxItem.Image = Image.FromFile(Path.Combine(Environment.CurrentDirectory, toy.ImageFile));
                 groupBoxImage.Text = toy.Name;
             }
         }
@@ -320,9 +318,9 @@ namespace Dresser
                     // folder since the item was created are picked up.
                     foreach (string s in dresser.PictureFileExtensions)  // check to see if a file is in the graphics directory
                     {                                                    // with a valid extension
-                        if (File.Exists((Environment.CurrentDirectory + "\\Graphics\\" + t.Name + s)))
+                        if (File.Exists(Path.Combine(Environment.CurrentDirectory, "Graphics", t.Name + s)))
                         {
-                            t.ImageFile = Environment.CurrentDirectory + "\\Graphics\\" + t.Name + s;
+                            t.ImageFile = Path.Combine("Graphics", t.Name + s);
                             break;
                         }
                     }
@@ -705,28 +703,28 @@ namespace Dresser
             // if the matching png exists in the current directory.
             if (radioButtonMale.Checked)
             {
-                if (File.Exists("male.png"))
+                if (File.Exists("Male.png"))
                 {
-                    pictureBoxMaleFemalePreview.Image = Image.FromFile("male.png");
-                    dresser.pictureBoxMain.Image = Image.FromFile("male.png");
+                    pictureBoxMaleFemalePreview.Image = Image.FromFile("Male.png");
+                    dresser.pictureBoxMain.Image = Image.FromFile("Male.png");
                 }
                 dresser.dresserConfig.MaleFemale = "Male";
             }
             else if (radioButtonFemale.Checked)
             {
-                if (File.Exists("female.png"))
+                if (File.Exists("Female.png"))
                 {
-                    pictureBoxMaleFemalePreview.Image = Image.FromFile("female.png");
-                    dresser.pictureBoxMain.Image = Image.FromFile("female.png");
+                    pictureBoxMaleFemalePreview.Image = Image.FromFile("Female.png");
+                    dresser.pictureBoxMain.Image = Image.FromFile("Female.png");
                 }
                 dresser.dresserConfig.MaleFemale = "Female";
             }
             else
             {
-                if (File.Exists("other.png"))
+                if (File.Exists("Other.png"))
                 {
-                    pictureBoxMaleFemalePreview.Image = Image.FromFile("other.png");
-                    dresser.pictureBoxMain.Image = Image.FromFile("other.png");
+                    pictureBoxMaleFemalePreview.Image = Image.FromFile("Other.png");
+                    dresser.pictureBoxMain.Image = Image.FromFile("Other.png");
                 }
                 dresser.dresserConfig.MaleFemale = "Other";
             }

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -18,6 +20,15 @@ namespace Dresser.Tests
         protected readonly string Folder = Path.Combine(Path.GetTempPath(), "dresser-" + Guid.NewGuid().ToString("N"));
         readonly string previousDirectory = Environment.CurrentDirectory;
 
+        static Exception uncaught;
+
+        static Harness()
+        {
+            // Mono hands an exception of a form's own handler (Load, say) to ThreadException;
+            // it is kept here and fails the test.
+            Application.ThreadException += (s, e) => uncaught = uncaught ?? e.Exception;
+        }
+
         protected Harness()
         {
             Directory.CreateDirectory(Folder);
@@ -32,6 +43,9 @@ namespace Dresser.Tests
             }
             Environment.CurrentDirectory = previousDirectory;
             Directory.Delete(Folder, true);
+            Exception exception = uncaught;
+            uncaught = null;
+            Assert.Null(exception);
         }
 
         protected void WriteSettings(string elements)
@@ -76,9 +90,26 @@ namespace Dresser.Tests
             return (T)root.Controls.Find(name, true).Single();
         }
 
+        /// <summary>Clicks the named control, which must be enabled for the user to click it.</summary>
         protected static void Click(Control root, string name)
         {
-            Raise(Find<Control>(root, name), "OnClick", EventArgs.Empty);
+            Control control = Find<Control>(root, name);
+            Assert.True(control.Enabled, name + " is disabled");
+            Raise(control, "OnClick", EventArgs.Empty);
+        }
+
+        protected static void WriteImage(string path, Color color)
+        {
+            using (Bitmap bitmap = new Bitmap(4, 4))
+            {
+                bitmap.SetPixel(0, 0, color);
+                bitmap.Save(path, ImageFormat.Png);
+            }
+        }
+
+        protected static int ColorOf(Image image)
+        {
+            return ((Bitmap)image).GetPixel(0, 0).ToArgb();
         }
 
         /// <summary>Raises an event as the user's action would, through the control's On… method.</summary>
