@@ -38,6 +38,18 @@ private void Dresser_Load(object sender, EventArgs e)
 {
 
     LoadConfigFiles();
+    // With the 'Security' screen on, the program ends unless the right PIN is given.
+    if (dresserConfig.PromptForPINStartup)
+    {
+        using (SecurityScreen securityScreen = new SecurityScreen(dresserConfig.PINStartup))
+        {
+            if (securityScreen.ShowDialog() != DialogResult.OK)
+            {
+                Close();
+                return;
+            }
+        }
+    }
     DrawMainForm();
     
     // The body image is chosen by the MaleFemale setting, e.g. "Other.png" in the working

@@ -19,6 +19,7 @@ namespace Dresser.Tests
     {
         protected readonly string Folder = Path.Combine(Path.GetTempPath(), "dresser-" + Guid.NewGuid().ToString("N"));
         readonly string previousDirectory = Environment.CurrentDirectory;
+        Timer dialogTimer;
 
         static Exception uncaught;
 
@@ -37,6 +38,7 @@ namespace Dresser.Tests
 
         public void Dispose()
         {
+            dialogTimer?.Dispose();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Dispose();
@@ -120,19 +122,19 @@ namespace Dresser.Tests
         }
 
         /// <summary>Has the next modal window that opens answered by <paramref name="answer"/>.</summary>
-        protected static void WhenDialogOpens(Action<Form> answer)
+        protected void WhenDialogOpens(Action<Form> answer)
         {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            dialogTimer = new Timer { Interval = 50 };
+            dialogTimer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
                 if (dialog != null)
                 {
-                    timer.Dispose();
+                    dialogTimer.Stop();
                     answer(dialog);
                 }
             };
-            timer.Start();
+            dialogTimer.Start();
         }
     }
 }
