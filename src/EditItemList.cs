@@ -777,7 +777,7 @@ namespace Dresser
         void PopulateHelpTab()
         {
             //Load Help File
-            string HelpFileString = Environment.CurrentDirectory + "\\HelpFile.html"; 
+            string HelpFileString = Path.Combine(Environment.CurrentDirectory, "HelpFile.html");
             webBrowserHelpFile.Navigate(HelpFileString);            
         }
         string loadResourceText(string name)
@@ -801,14 +801,14 @@ namespace Dresser
             BleedingMichaelSheen.Select(0, 3);
         }
         /// <summary>
-        /// Items are saved before categories; categories are then read back from their controls,
-        /// which still exist because redrawing the items rebuilds only panelItems.
+        /// Categories are saved before items, so the items of a renamed category are written
+        /// under its new name.
         /// </summary>
         void buttonSave_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            SaveToyBox(true);
             SaveCategories(true);
+            SaveToyBox(true);
             SaveSettings(true);
             dresser.dresserConfig.ChangesMadeNotSaved = false;
             buttonSave.Enabled = false;

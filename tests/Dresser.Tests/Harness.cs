@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -20,6 +21,7 @@ namespace Dresser.Tests
         protected readonly string Folder = Path.Combine(Path.GetTempPath(), "dresser-" + Guid.NewGuid().ToString("N"));
         readonly string previousDirectory = Environment.CurrentDirectory;
         Timer dialogTimer;
+        protected readonly List<string> Dialogs = new List<string>();
 
         static Exception uncaught;
 
@@ -43,6 +45,9 @@ namespace Dresser.Tests
             {
                 form.Dispose();
             }
+            // Takes in what is left in the queue, such as the quit message of Application.Exit,
+            // before the next test.
+            Application.DoEvents();
             Environment.CurrentDirectory = previousDirectory;
             Directory.Delete(Folder, true);
             Exception exception = uncaught;
@@ -121,20 +126,32 @@ namespace Dresser.Tests
                 .Invoke(control, new object[] { e });
         }
 
-        /// <summary>Has the next modal window that opens answered by <paramref name="answer"/>.</summary>
-        protected void WhenDialogOpens(Action<Form> answer)
+        /// <summary>
+        /// Has every modal window that opens from now on answered by <paramref name="answer"/>;
+        /// their titles are kept in <see cref="Dialogs"/>.
+        /// </summary>
+        protected void WhenDialogsOpen(Action<Form> answer)
         {
+            dialogTimer?.Dispose();
+            List<Form> answered = new List<Form>();
             dialogTimer = new Timer { Interval = 50 };
             dialogTimer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && !answered.Contains(f));
                 if (dialog != null)
                 {
-                    dialogTimer.Stop();
+                    answered.Add(dialog);
+                    Dialogs.Add(dialog.Text);
                     answer(dialog);
                 }
             };
             dialogTimer.Start();
+        }
+
+        /// <summary>Presses the button of that text in a dialog.</summary>
+        protected static void Press(Form dialog, string text)
+        {
+            Raise(dialog.Controls.OfType<Button>().Single(b => b.Text == text), "OnClick", EventArgs.Empty);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Dresser.Tests
         {
             string afterWrongPin = null;
             DialogResult answerToWrongPin = DialogResult.OK;
-            WhenDialogOpens(security =>
+            WhenDialogsOpen(security =>
             {
                 Find<MaskedTextBox>(security, "maskedTextBoxPIN").Text = "9999";
                 Click(security, "buttonOK");
@@ -38,7 +38,7 @@ namespace Dresser.Tests
         [Fact]
         public void ClosingTheSecurityScreenEndsTheProgram()
         {
-            WhenDialogOpens(security => security.Close());
+            WhenDialogsOpen(security => security.Close());
 
             Assert.True(OpenDresser().IsDisposed);
         }
