@@ -46,17 +46,22 @@ namespace Dresser.Tests
             Assert.Equal(Color.Green.ToArgb(), ColorOf(dresser.pictureBoxMain.Image));
             Find<TextBox>(settings, "DynamicSaveTextBox_Shoes").Text = "Sneakers";
             Click(settings, "DynamicSaveButton_Shoes");
+            void TicksShowThePictures()
+            {
+                foreach (BondageToy toy in dresser.ToyBox)
+                {
+                    Click(settings, "DynamicpictureBox_" + toy.UniqueIdentifier);
+                    Assert.Equal((toy.Name == "Boots" ? Color.Red : Color.Blue).ToArgb(), ColorOf(Find<PictureBox>(settings, "pictureBoxItem").Image));
+                }
+            }
+            TicksShowThePictures();
 
             Click(settings, "buttonSave");
 
             Assert.Equal(new[] { Path.Combine("Graphics", "Boots.png"), Path.Combine("Graphics", "Sneakers.png") },
                 dresser.ToyBox.Select(t => t.ImageFile));
             Assert.Contains("<ImageFile>" + Path.Combine("Graphics", "Boots.png") + "</ImageFile>", File.ReadAllText("ToyBox.xml"));
-            foreach (BondageToy toy in dresser.ToyBox)
-            {
-                Click(settings, "DynamicpictureBox_" + toy.UniqueIdentifier);
-                Assert.Equal((toy.Name == "Boots" ? Color.Red : Color.Blue).ToArgb(), ColorOf(Find<PictureBox>(settings, "pictureBoxItem").Image));
-            }
+            TicksShowThePictures();
 
             Click(settings, "buttonDone");
             dresser.Dispose();
