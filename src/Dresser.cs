@@ -87,11 +87,13 @@ private void LoadConfigFiles()
     String settingsFilePath = "Settings.xml";
     if(File.Exists(settingsFilePath))
     {
-        FileStream settingsFileStream = new FileStream(settingsFilePath, FileMode.Open);
-        XmlReader settingsFileReader = new XmlTextReader(settingsFileStream) { XmlResolver = null };
-        XmlSerializer settingsFileDeserializer = new XmlSerializer(typeof(DresserConfig));
-        dresserConfig = (DresserConfig)settingsFileDeserializer.Deserialize(settingsFileReader);
-        settingsFileStream.Close();
+        using (FileStream settingsFileStream = new FileStream(settingsFilePath, FileMode.Open))
+        {
+            XmlReader settingsFileReader = new XmlTextReader(settingsFileStream) { XmlResolver = null };
+            XmlSerializer settingsFileDeserializer = new XmlSerializer(typeof(DresserConfig));
+            dresserConfig = (DresserConfig)settingsFileDeserializer.Deserialize(settingsFileReader);
+            settingsFileStream.Close();
+        }
 
     } else 
     {
@@ -107,11 +109,13 @@ private void LoadConfigFiles()
     String categoriesFilePath = "Categories.xml";
     if(File.Exists(categoriesFilePath))
     {
-        FileStream categoriesFileStream = new FileStream(categoriesFilePath, FileMode.Open);
-        XmlReader categoriesFileReader = new XmlTextReader(categoriesFileStream) { XmlResolver = null };
-        XmlSerializer categoriesFileDeserializer = new XmlSerializer(typeof(List<BondageCategory>));
-        Categories = (List<BondageCategory>)categoriesFileDeserializer.Deserialize(categoriesFileReader);
-        categoriesFileStream.Close();
+        using (FileStream categoriesFileStream = new FileStream(categoriesFilePath, FileMode.Open))
+        {
+            XmlReader categoriesFileReader = new XmlTextReader(categoriesFileStream) { XmlResolver = null };
+            XmlSerializer categoriesFileDeserializer = new XmlSerializer(typeof(List<BondageCategory>));
+            Categories = (List<BondageCategory>)categoriesFileDeserializer.Deserialize(categoriesFileReader);
+            categoriesFileStream.Close();
+        }
 
     } else 
     {
@@ -128,11 +132,13 @@ private void LoadConfigFiles()
     String toyBoxFilePath = "ToyBox.xml";
     if(File.Exists(toyBoxFilePath))
     {
-        FileStream toyBoxFileStream = new FileStream(toyBoxFilePath, FileMode.Open);
-        XmlReader toyBoxFileReader = new XmlTextReader(toyBoxFileStream) { XmlResolver = null };
-        XmlSerializer toyBoxFileDeserializer = new XmlSerializer(typeof(List<BondageToy>));
-        ToyBox = (List<BondageToy>)toyBoxFileDeserializer.Deserialize(toyBoxFileReader);
-        toyBoxFileStream.Close();
+        using (FileStream toyBoxFileStream = new FileStream(toyBoxFilePath, FileMode.Open))
+        {
+            XmlReader toyBoxFileReader = new XmlTextReader(toyBoxFileStream) { XmlResolver = null };
+            XmlSerializer toyBoxFileDeserializer = new XmlSerializer(typeof(List<BondageToy>));
+            ToyBox = (List<BondageToy>)toyBoxFileDeserializer.Deserialize(toyBoxFileReader);
+            toyBoxFileStream.Close();
+        }
 
     } else 
     {
@@ -188,6 +194,7 @@ public void createCheckBoxes()
     {
         pictureBoxMain.Controls.Remove(checkbox);
         panelOther.Controls.Remove(checkbox);
+        checkbox.Dispose();
     }
 
     validCheckboxes.Clear();

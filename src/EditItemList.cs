@@ -231,7 +231,7 @@ namespace Dresser
         void ClickSaveCategory(object sender, EventArgs e)
         {
             Control senderBox = (Control)sender;
-            SaveCategory(senderBox.Name.Split('_')[1], true);
+            SaveCategory(senderBox.Name.Split(new char[] { '_' }, 2)[1], true);
         }
         void SaveCategory(string category, bool redraw)
         {
@@ -554,7 +554,7 @@ namespace Dresser
         void DeleteCategory(object sender, EventArgs e)
         {
             Button senderBtn = (Button)sender;
-            string SenderCategory = senderBtn.Name.Split('_')[1];
+            string SenderCategory = senderBtn.Name.Split(new char[] { '_' }, 2)[1];
 
             //find category in categories list
             BondageCategory category = dresser.Categories.Find(
@@ -573,10 +573,9 @@ namespace Dresser
             int numberOfControls = panelCategories.Controls.Count;
             for (int i = numberOfControls - 1; i >= 0; i--)
             {                
-                // Matches by the end of the control name, so a category whose name ends with this
-                // one's would be disabled too. The button itself stays enabled so the deletion can
-                // be undone.
-                if ((panelCategories.Controls[i].Name.EndsWith(SenderCategory)) && 
+                // Matches the whole text after the first underscore, which is the category name.
+                // The button itself stays enabled so the deletion can be undone.
+                if ((panelCategories.Controls[i].Name.Substring(panelCategories.Controls[i].Name.IndexOf('_') + 1) == SenderCategory) && 
                     (panelCategories.Controls[i].Name != "DynamicDeleteButton_" + SenderCategory))
                 {
                     panelCategories.Controls[i].Enabled = false;
@@ -589,7 +588,7 @@ namespace Dresser
         void UndoDeleteCategory(object sender, EventArgs e)
         {
             Button senderBtn = (Button)sender;
-            string SenderCategory = senderBtn.Name.Split('_')[1];
+            string SenderCategory = senderBtn.Name.Split(new char[] { '_' }, 2)[1];
 
             //find category in categories list
             BondageCategory category = dresser.Categories.Find(
@@ -607,7 +606,7 @@ namespace Dresser
             int numberOfControls = panelCategories.Controls.Count;
             for (int i = numberOfControls - 1; i >= 0; i--)
             {
-                if ((panelCategories.Controls[i].Name.EndsWith(SenderCategory)) && 
+                if ((panelCategories.Controls[i].Name.Substring(panelCategories.Controls[i].Name.IndexOf('_') + 1) == SenderCategory) && 
                     (panelCategories.Controls[i].Name != "DynamicDeleteButton_" + SenderCategory))
                 {
                     panelCategories.Controls[i].Enabled = true;
@@ -730,19 +729,19 @@ namespace Dresser
             }
             ValueChanged(sender, e);
         }
-        void SaveSettings(bool SaveToFile)
+        bool SaveSettings(bool SaveToFile)
         {
             DresserConfig config = dresser.dresserConfig;
 
             // The mask "0000" takes digits only, so four characters means a full PIN. When a PIN
-            // is incomplete this returns before anything in the config is changed or saved.
+            // is incomplete this returns false before anything in the config is changed or saved.
             if (checkBoxPromptForPINStartup.Checked && maskedTextBoxPINStartup.Text.Length != 4)
             {
                 MessageBox.Show("Please enter a 4 digit PIN for 'Security screen at startup' or else clear that checkbox","Error",
                                  MessageBoxButtons.OK, 
                                  MessageBoxIcon.Error,
                                  MessageBoxDefaultButton.Button1);
-                return;
+                return false;
             }
 
             if (checkBoxPromptForPINSettings.Checked && maskedTextBoxPINSettings.Text.Length != 4)
@@ -751,7 +750,7 @@ namespace Dresser
                                  MessageBoxButtons.OK,
                                  MessageBoxIcon.Error,
                                  MessageBoxDefaultButton.Button1);
-                return;
+                return false;
             }
             config.PromptForPINStartup = checkBoxPromptForPINStartup.Checked;
             config.PINStartup = maskedTextBoxPINStartup.Text;
@@ -772,6 +771,7 @@ namespace Dresser
                 SerializerObj.Serialize(WriteFileStream, config);
                 WriteFileStream.Close();
             }
+            return true;
         }
 
         void PopulateHelpTab()
@@ -783,11 +783,13 @@ namespace Dresser
         string loadResourceText(string name)
         {
             Assembly _assembly = Assembly.GetExecutingAssembly();
-            Stream _textStreamReader = _assembly.GetManifestResourceStream(name);
-            StreamReader _StreamReader = new StreamReader(_textStreamReader);
-            string _result = _StreamReader.ReadToEnd();
+            using (Stream _textStreamReader = _assembly.GetManifestResourceStream(name))
+            using (StreamReader _StreamReader = new StreamReader(_textStreamReader))
+            {
+                string _result = _StreamReader.ReadToEnd();
 
-            return _result;
+                return _result;
+            }
         }
         void buttonHelpDone_Click(object sender, EventArgs e)
         {
@@ -809,16 +811,18 @@ namespace Dresser
             this.Cursor = Cursors.WaitCursor;
             SaveCategories(true);
             SaveToyBox(true);
-            SaveSettings(true);
-            dresser.dresserConfig.ChangesMadeNotSaved = false;
-            buttonSave.Enabled = false;
+            bool settingsSaved = SaveSettings(true);
+            dresser.dresserConfig.ChangesMadeNotSaved = !settingsSaved;
+            buttonSave.Enabled = !settingsSaved;
 
             // Clearing the flag stops the rebuild below from marking the freshly saved state as
             // changed again.
             DrawingFinished = false;
             PopulateToyBoxTab();
             PopulateCategoriesTab();
-            PopulateSettingsTab();
+            // Settings that were refused stay on the tab, so they can be put right and saved.
+            if (settingsSaved)
+                PopulateSettingsTab();
             PopulateHelpTab();
 
             DrawingFinished = true;
@@ -855,7 +859,8 @@ namespace Dresser
 
             // Keeps the settings-tab values in memory without writing a file, so the main form
             // draws with them.
-            SaveSettings(false);        
+            if (!SaveSettings(false))
+                return;
             dresser.DrawMainForm();
             Close();
         }

@@ -13,7 +13,7 @@ namespace Dresser.Tests
         public CategoriesTabTests()
         {
             WriteSettings("<UseDelayToAppearRandom>false</UseDelayToAppearRandom>");
-            WriteCategories("Shoes,0,0,0,100,200", "Hats");
+            WriteCategories("Shoes,0,0,0,100,200", "Hats", "Sun_Hats");
             WriteToyBox("Shoes,Boots,1", "Hats,Cap,1");
             dresser = OpenDresser();
             settings = OpenSettings(dresser);
@@ -32,7 +32,7 @@ namespace Dresser.Tests
 
             Click(settings, "buttonSave");
 
-            Assert.Equal(new[] { "Footwear 30 0 50 200", "Hats 0 0 0 0", "Gloves 0 40 0 0" },
+            Assert.Equal(new[] { "Footwear 30 0 50 200", "Hats 0 0 0 0", "Sun_Hats 0 0 0 0", "Gloves 0 40 0 0" },
                 dresser.Categories.Select(c => c.Name + " " + c.LightSessionFactor + " " + c.HeavySessionFactor + " " + c.xLocation + " " + c.yLocation));
             Assert.Contains("<Name>Gloves</Name>", File.ReadAllText("Categories.xml"));
             Assert.Equal("Footwear", dresser.ToyBox.Single(t => t.Name == "Boots").Category);
@@ -45,11 +45,13 @@ namespace Dresser.Tests
         {
             Click(settings, "DynamicDeleteButton_Hats");
             Assert.False(Find<TextBox>(settings, "DynamicCategoryName_Hats").Enabled);
+            Assert.True(Find<TextBox>(settings, "DynamicCategoryName_Sun_Hats").Enabled);
             Click(settings, "DynamicDeleteButton_Hats");
             Assert.True(Find<NumericUpDown>(settings, "DynamicLightSession_Hats").Enabled);
             Assert.False(dresser.Categories[1].MarkedForDeletion);
 
             Click(settings, "DynamicDeleteButton_Hats");
+            Click(settings, "DynamicDeleteButton_Sun_Hats");
             Click(settings, "buttonSave");
 
             Assert.Equal(new[] { "Shoes" }, dresser.Categories.Select(c => c.Name));

@@ -67,6 +67,17 @@ namespace Dresser.Tests
             Assert.Equal(before, File.ReadAllText("Settings.xml"));
             Assert.False(dresser.dresserConfig.PromptForPINStartup);
             Assert.Equal(25, dresser.dresserConfig.LightSessionFactor);
+
+            // The refused settings stay on the tab, Done keeps the window open, and they can be saved.
+            Assert.True(Find<Button>(settings, "buttonSave").Enabled);
+            Assert.Equal(10, Find<NumericUpDown>(settings, "numericUpDownBaseLight").Value);
+            Click(settings, "buttonDone");
+            Assert.False(settings.IsDisposed);
+            Assert.Equal(25, dresser.dresserConfig.LightSessionFactor);
+            Find<MaskedTextBox>(settings, "maskedTextBoxPINStartup").Text = "1234";
+            Click(settings, "buttonSave");
+            Assert.Equal(new object[] { true, "1234", 10 },
+                new object[] { SavedSettings().PromptForPINStartup, SavedSettings().PINStartup, SavedSettings().LightSessionFactor });
         }
     }
 }
