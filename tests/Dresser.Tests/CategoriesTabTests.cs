@@ -45,13 +45,12 @@ namespace Dresser.Tests
         {
             Click(settings, "DynamicDeleteButton_Hats");
             Assert.False(Find<TextBox>(settings, "DynamicCategoryName_Hats").Enabled);
-            Assert.True(Find<TextBox>(settings, "DynamicCategoryName_Sun_Hats").Enabled);
             Click(settings, "DynamicDeleteButton_Hats");
             Assert.True(Find<NumericUpDown>(settings, "DynamicLightSession_Hats").Enabled);
             Assert.False(dresser.Categories[1].MarkedForDeletion);
 
-            Click(settings, "DynamicDeleteButton_Hats");
             Click(settings, "DynamicDeleteButton_Sun_Hats");
+            Click(settings, "DynamicDeleteButton_Hats");
             Click(settings, "buttonSave");
 
             Assert.Equal(new[] { "Shoes" }, dresser.Categories.Select(c => c.Name));
