@@ -196,7 +196,7 @@ public partial class Dresser : Form
             this.buttonClearSelections.TabIndex = 33;
             this.buttonClearSelections.Text = "Clear Selections";
             this.buttonClearSelections.UseVisualStyleBackColor = true;
-            this.buttonClearSelections.Click += new System.EventHandler(this.button1_Click);
+            this.buttonClearSelections.Click += new System.EventHandler(this.buttonClearSelections_Click);
             // 
             // groupBoxOther
             // 

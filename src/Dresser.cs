@@ -678,7 +678,7 @@ void BackToStandardCursor(object sender, EventArgs e)
         }
     }
 
-    private void button1_Click(object sender, EventArgs e)
+    private void buttonClearSelections_Click(object sender, EventArgs e)
     {
         createCheckBoxes();
 
