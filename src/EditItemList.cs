@@ -65,15 +65,15 @@ namespace Dresser
 
                 labelCount++;
             }
-            // With no categories there are no items to show, so the Categories tab (index 1) is
-            // opened instead.
+            // With no categories there are no items to show, so the Categories tab is opened
+            // instead.
             if (dresser.Categories.Count > 0)
             {
                 OpenCategory(dresser.Categories[0].Name);
             }
             else
             {
-                tabControl.SelectTab(1);
+                tabControl.SelectTab(tabPageCategories);
             }            
         }
         void ClickOnCategory(object sender, EventArgs e)
