@@ -291,8 +291,7 @@ private void EnableCheckBoxEditor(bool Enable)
 
 private Control GetControl(string category, string prefix) 
     {
-        Control checkb = this.Controls.Find("DynamicCheckBox" + category, true)[0];
-        return checkb;
+        return this.Controls.Find("DynamicCheckBox" + category, true)[0];
     }
 
 private void RandomSession(string Session)
@@ -479,8 +478,7 @@ private void ShowImage(BondageToy toy)
 
 public BondageToy GetToy(string UniqueIdentifier )
 {
-    BondageToy toytofind = ToyBox.Find(toysearch => toysearch.UniqueIdentifier == UniqueIdentifier);
-    return toytofind;
+    return ToyBox.Find(toysearch => toysearch.UniqueIdentifier == UniqueIdentifier);
 }
 
 private void buttonEditItemList_Click(object sender, EventArgs e)
@@ -493,13 +491,13 @@ private BondageToy GiveRandomItem(string category)
 {
 
     // find the sum of the probabilities of the items within the chosen category 
-    int sumofnunbers = 0;
+    int sumofnumbers = 0;
 
     foreach (BondageToy checktoy in ToyBox )
     {
         if (checktoy.Category == category) 
         { 
-        sumofnunbers += checktoy.Probability;
+        sumofnumbers += checktoy.Probability;
         }
 
     }
@@ -509,7 +507,7 @@ private BondageToy GiveRandomItem(string category)
     // Next(n) returns 0..n-1. Example: probabilities 3 and 1 give sum 4; picks 0..2 return the
     // first toy, 3 the second. A sum of 0 always yields 0, which no toy exceeds, so null is
     // returned.
-    int randompick = randomInt.Next(sumofnunbers);
+    int randompick = randomInt.Next(sumofnumbers);
 
     int counter = 0;
 
@@ -574,7 +572,7 @@ private void AddLabel(string category, int labelnumber)
 
     if (toy.ImageFile != null)
     {
-        chosenLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Underline, GraphicsUnit.Point, ((byte)(0)));
+        chosenLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Underline, GraphicsUnit.Point, 0);
         chosenLabel.ForeColor = System.Drawing.SystemColors.HotTrack;
         chosenLabel.Click += ClickShowImage;
         chosenLabel.MouseLeave += BackToStandardCursor;

@@ -57,7 +57,7 @@ namespace Dresser
                 label.Text = t.Name;
                 label.AutoSize = true;
                 label.Location = new Point(10, labelCount * 20);
-                label.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Underline, GraphicsUnit.Point, ((byte)(0)));
+                label.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Underline, GraphicsUnit.Point, 0);
                 label.ForeColor = SystemColors.HotTrack;
                 label.Click += new EventHandler(ClickOnCategory);
                 label.MouseLeave += new EventHandler(BackToStandardCursor);
@@ -163,9 +163,9 @@ namespace Dresser
                     if (t.MarkedForDeletion)
                     {
                         DeleteLineButton.Text = "Undo";
-                        textBoxItem.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                        textBoxItem.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Strikeout, GraphicsUnit.Point, 0);
                         textBoxItem.Enabled = false;
-                        numericUpDownProbability.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                        numericUpDownProbability.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Strikeout, GraphicsUnit.Point, 0);
                         numericUpDownProbability.Enabled = false;
                     }
 
@@ -357,10 +357,10 @@ namespace Dresser
                 // The search includes child controls, because the rows sit inside panelItems and
                 // not directly on the form.
                 TextBox textBox = (TextBox)(this.Controls.Find("DynamicTextBox_" + toy.UniqueIdentifier, true)[0]);
-                textBox.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                textBox.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Strikeout, GraphicsUnit.Point, 0);
                 textBox.Enabled = false;
                 NumericUpDown numericUpDown = (NumericUpDown)(this.Controls.Find("DynamicProbabilityUpDown_" + toy.UniqueIdentifier, true)[0]);
-                numericUpDown.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                numericUpDown.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Strikeout, GraphicsUnit.Point, 0);
                 numericUpDown.Enabled = false;
             }
             else
@@ -368,10 +368,10 @@ namespace Dresser
                 toy.MarkedForDeletion = false;
                 SenderButton.Text = "Delete";
                 TextBox textBox = (TextBox)(this.Controls.Find("DynamicTextBox_" + toy.UniqueIdentifier, true)[0]);
-                textBox.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                textBox.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
                 textBox.Enabled = true;
                 NumericUpDown numericUpDown = (NumericUpDown)(this.Controls.Find("DynamicProbabilityUpDown_" + toy.UniqueIdentifier, true)[0]);
-                numericUpDown.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                numericUpDown.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
                 numericUpDown.Enabled = true;
             }
 
@@ -782,13 +782,11 @@ namespace Dresser
         }
         string loadResourceText(string name)
         {
-            Assembly _assembly = Assembly.GetExecutingAssembly();
-            using (Stream _textStreamReader = _assembly.GetManifestResourceStream(name))
-            using (StreamReader _StreamReader = new StreamReader(_textStreamReader))
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            using (Stream textStream = assembly.GetManifestResourceStream(name))
+            using (StreamReader streamReader = new StreamReader(textStream))
             {
-                string _result = _StreamReader.ReadToEnd();
-
-                return _result;
+                return streamReader.ReadToEnd();
             }
         }
         void buttonHelpDone_Click(object sender, EventArgs e)
@@ -869,8 +867,7 @@ namespace Dresser
             // Throws if no control has that name, so every category in the list must have a row on
             // the tab.
             NumericUpDown nudBox = (NumericUpDown)(this.Controls.Find(NumericUpDownToFind, true)[0]);
-            int value = Convert.ToInt32(nudBox.Value);
-            return value;
+            return Convert.ToInt32(nudBox.Value);
         }
         void HandCursor(object sender, EventArgs e)
         {
